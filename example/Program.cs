@@ -1,11 +1,13 @@
 // Plays the engine's part: loads a level's script, then runs a frame for each line of standard
 // input ("esc", "click X Y" or empty) until the script quits or input ends.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 Screen.width = args.Length > 1 ? int.Parse(args[0]) : 1920;
 Screen.height = args.Length > 1 ? int.Parse(args[1]) : 1080;
 Application.quitRequested = false;
+Input.held.Clear();
 Application.LoadLevel("menu");
 string level = null;
 object script = null;
@@ -19,6 +21,7 @@ while (!Application.quitRequested && (line = Console.ReadLine()) != null)
         Call(script, "Start");
     }
     var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    Input.heldBefore = new HashSet<KeyCode>(Input.held);
     Input.held.Clear();
     if (words is ["esc"]) Input.held.Add(KeyCode.Escape);
     Input.click = words is ["click", var x, var y] ? (float.Parse(x), float.Parse(y)) : null;

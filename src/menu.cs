@@ -28,7 +28,7 @@ public class menu : UnityEngine.MonoBehaviour
     public virtual void Update()
     {
         // if player hit the esc key app quits
-        if (UnityEngine.Input.GetKey(UnityEngine.KeyCode.Escape))
+        if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Escape))
         {
             // Quit has no effect when running in the editor.
             UnityEngine.Application.Quit();

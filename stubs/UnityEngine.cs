@@ -46,10 +46,12 @@ public enum KeyCode { Escape }
 
 public static class Input
 {
-    public static HashSet<KeyCode> held = new HashSet<KeyCode>(); // keys down this frame, set by the host
+    public static HashSet<KeyCode> held = new HashSet<KeyCode>(), heldBefore = new HashSet<KeyCode>(); // keys down this frame and the last, set by the host
     public static (float x, float y)? click; // this frame's click, pixels from the top left, set by the host
 
     public static bool GetKey(KeyCode key) => held.Contains(key);
+
+    public static bool GetKeyDown(KeyCode key) => held.Contains(key) && !heldBefore.Contains(key);
 }
 
 public static class Application

@@ -62,5 +62,6 @@ public class SceneTests
         var output = Run("click 700 800\nesc\n\n");
         Assert.Contains("load level menu\n", output.Substring(output.IndexOf("load level controls")));
         Assert.EndsWith("size 96: Dorrirel Inc.\n", output);
+        Assert.DoesNotContain("quit", Run("click 700 800\nesc\nesc\n")); // Escape held into the menu
     }
 }
