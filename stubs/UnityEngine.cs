@@ -17,11 +17,9 @@ public class AudioClip { public string name; }
 public class AudioSource
 {
     public AudioClip clip;
-    public bool isPlaying;
 
     public void Play()
     {
-        isPlaying = true;
         Console.WriteLine("play " + clip.name);
     }
 }
