@@ -10,7 +10,7 @@ public class controls : MonoBehaviour
     private string helpText;
 
     public controls() {
-        this.helpText = (("\n-Press right arrow key to move right.\n" + "-Press left arrow key to move left.\n" + "-Press down arrow key to sit. \n" + "-Press up arrow key while standing to jump.\n" + "-Press the punch button to punch.\n" + "-Press the kick button to kick.") as string);
+        this.helpText = "\n-Press right arrow key to move right.\n" + "-Press left arrow key to move left.\n" + "-Press down arrow key to sit. \n" + "-Press up arrow key while standing to jump.\n" + "-Press the punch button to punch.\n" + "-Press the kick button to kick.";
     }
 
     public virtual void Start() {
